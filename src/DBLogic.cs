@@ -3,9 +3,7 @@ using System.Data;
 using System.Diagnostics.Eventing.Reader;
 using System.Windows.Forms;
 using Microsoft.Data.Sqlite;
-using PaddleOCRSharp;
 using static System.Net.Mime.MediaTypeNames;
-using static System.Runtime.InteropServices.JavaScript.JSType;
 namespace infraredPen
 {
 
@@ -20,6 +18,25 @@ namespace infraredPen
         /// necessarily the executable folder.
         /// </summary>
         static string dbPath = "Data Source=pen.db";  // 路徑依你部署調整
+        /// <summary>
+        /// Creates the tables that are missing, so a new pen.db works; existing rows stay. The id
+        /// columns give last_insert_rowid(), the getters need the NOT NULL columns, and
+        /// InsertUpdatePenSetting's REPLACE needs the unique name.
+        /// </summary>
+        public static void CreateTables()
+        {
+            using var conn = new SqliteConnection(dbPath);
+            conn.Open();
+            using var cmd = conn.CreateCommand();
+            string points = "(id INTEGER PRIMARY KEY AUTOINCREMENT, penWordId INTEGER NOT NULL, x INTEGER NOT NULL, y INTEGER NOT NULL, " +
+                            "status TEXT NOT NULL, ordering INTEGER NOT NULL, createDate TEXT, bgWidth INTEGER NOT NULL, bgHeight INTEGER NOT NULL)";
+            cmd.CommandText = "CREATE TABLE IF NOT EXISTS penWord (id INTEGER PRIMARY KEY AUTOINCREMENT, name TEXT NOT NULL, createDate TEXT);" +
+                              "CREATE TABLE IF NOT EXISTS penPoint " + points + ";" +
+                              "CREATE TABLE IF NOT EXISTS penResult " + points + ";" +
+                              "CREATE TABLE IF NOT EXISTS penSetting (name TEXT NOT NULL UNIQUE, value TEXT);";
+            cmd.ExecuteNonQuery();
+            conn.Close();
+        }
         public static int countWord()
         {
             using var conn = new SqliteConnection(dbPath);

@@ -5,12 +5,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using System.Runtime.Versioning;
 using infraredPen.Properties;
 
 namespace infraredPen
 {
-    [SupportedOSPlatform("windows")]
     public class WriteResult : Form
     {
         string token;

@@ -7,11 +7,9 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Diagnostics;
 using System.Drawing.Text;
-using System.Runtime.Versioning;
 
 namespace infraredPen
 {
-    [SupportedOSPlatform("windows")]
     public partial class WriteStock : Form
     {
         private string token;
