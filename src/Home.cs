@@ -34,9 +34,6 @@ namespace infraredPen
                 new WriteResult(token, userId).ShowDialog();
             else if (sender == btnWriteStock)
                 new WriteStock(token, userId).ShowDialog();
-            // Under Mono this form stays disabled after WriteResult has opened another screen from
-            // its own top buttons, so it is enabled again here.
-            this.Enabled = true;
             this.Show();
         }
     }

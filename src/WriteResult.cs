@@ -340,8 +340,8 @@ namespace infraredPen
 
         private void btnTop_Click(object sender, EventArgs e)
         {
-            // This form stays hidden while the chosen screen runs modally. The results button
-            // opens a new instance, which reloads the data.
+            // This form stays hidden while the chosen screen runs modally and closes after it, so
+            // its caller comes back. The results button opens a new instance, which reloads the data.
             this.Hide();
             if (sender == btnWriteCreate)
             {
@@ -358,11 +358,7 @@ namespace infraredPen
                 WriteResult form = new WriteResult(this.token, this.userId);
                 form.ShowDialog();
             }
-            else if (sender == btnMain)
-            {
-                this.Close();
-            }
-
+            this.Close();
         }
         private void WriteResult_Resize(object sender, EventArgs e)
         {

@@ -4,7 +4,7 @@ namespace infraredPen.Tests
     {
         /// <summary>
         /// Closes whatever screen is open over the home page, as its 主頁 button would; a results
-        /// screen first chains into 造字 through its own top button.
+        /// screen first chains into 造字 through its own top button, and closes after it.
         /// </summary>
         static List<string> CloseScreensOf(Form home)
         {
@@ -18,6 +18,7 @@ namespace infraredPen.Tests
                     return;
                 chain.Stop();
                 opened.Add(nameof(WriteResult));
+                result.FormClosed += (sender, args) => opened.Add("closed " + nameof(WriteResult));
                 Field<Button>(result, "btnWriteCreate").PerformClick();
             };
             close.Tick += (s, e) =>
@@ -46,7 +47,7 @@ namespace infraredPen.Tests
                 Assert.True(home.Visible && home.Enabled, button);
             }
 
-            Assert.Equal(new[] { "WriteCreate", "WritePractice", "WriteStock", "WriteResult", "WriteCreate" }, opened);
+            Assert.Equal(new[] { "WriteCreate", "WritePractice", "WriteStock", "WriteResult", "WriteCreate", "closed WriteResult" }, opened);
         }
     }
 }
