@@ -280,15 +280,15 @@ namespace infraredPen
             // P1 ~ P20
             double sumRedCount = 0.0;
             // Counts learner points with no model point closer than acceptDistance (strict <). The
-            // last point of each list is never checked, and distances use the stored X/Y rather
-            // than the scaled drawing coordinates.
-            for (int i = 0; i < result.Count - 1; i++)
+            // learner's points are scaled from their canvas to the model's before measuring.
+            for (int i = 0; i < result.Count; i++)
             {
                 bool isMinDis = true;
                 // 求得最小值是否小於Preference.acceptDistance
-                for (int j = 0; j < points.Count - 1; j++)
+                for (int j = 0; j < points.Count; j++)
                 {
-                    if (Math.Sqrt(Math.Pow(result[i].X - points[j].X, 2) + Math.Pow(result[i].Y - points[j].Y, 2))
+                    if (Math.Sqrt(Math.Pow((double)result[i].X * points[j].BgWidth / result[i].BgWidth - points[j].X, 2)
+                        + Math.Pow((double)result[i].Y * points[j].BgHeight / result[i].BgHeight - points[j].Y, 2))
                         < Preference.acceptDistance)
                     {
                         isMinDis = false;
@@ -304,13 +304,14 @@ namespace infraredPen
             double sumBlackCount = 0.0;
             // The same test in the other direction: model points with no learner point nearby. A
             // high count means parts of the model were not traced.
-            for (int i = 0; i < points.Count - 1; i++)
+            for (int i = 0; i < points.Count; i++)
             {
                 bool isMinDis = true;
                 // 求得最小值是否小於Preference.acceptDistance
-                for (int j = 0; j < result.Count - 1; j++)
+                for (int j = 0; j < result.Count; j++)
                 {
-                    if (Math.Sqrt(Math.Pow(result[j].X - points[i].X, 2) + Math.Pow(result[j].Y - points[i].Y, 2))
+                    if (Math.Sqrt(Math.Pow((double)result[j].X * points[i].BgWidth / result[j].BgWidth - points[i].X, 2)
+                        + Math.Pow((double)result[j].Y * points[i].BgHeight / result[j].BgHeight - points[i].Y, 2))
                         < Preference.acceptDistance)
                     {
                         isMinDis = false;
@@ -323,8 +324,8 @@ namespace infraredPen
             } // i
 
             // 計算分數
-            double pointscore = sumRedCount / (result.Count - 1);
-            double motherScore = sumBlackCount / (points.Count - 1);
+            double pointscore = sumRedCount / result.Count;
+            double motherScore = sumBlackCount / points.Count;
             double totalScore = pointscore * 0.4 + motherScore * 0.6;
             // The cast truncates: (1 - 0.149) * 100 = 85.1 shows as 85.
             int passScore = (int)((1 - totalScore) * 100);
