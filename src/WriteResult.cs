@@ -245,7 +245,8 @@ namespace infraredPen
 
             using (Graphics g = Graphics.FromImage(wordBitmap))
             {
-                g.DrawImage(Resources.writing_background_a1, 0, 0, wordBitmap.Width, wordBitmap.Height);
+                using (Bitmap background = Resources.writing_background_a1)
+                    g.DrawImage(background, 0, 0, wordBitmap.Width, wordBitmap.Height);
 
                 // 提升渲染品質
                 g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
