@@ -217,6 +217,7 @@ namespace infraredPen
                 }
 
                 //再以圖片方式推到前端
+                picPcWord.Image?.Dispose();
                 picPcWord.Image = background;
                 picPcWord.Invalidate();
 
@@ -247,7 +248,7 @@ namespace infraredPen
             // The dot is drawn on a fresh copy of this image every frame, so earlier dots never
             // pile up; it must be a separate copy because picWriting.Image is disposed on each
             // frame.
-            background = null;
+            background?.Dispose();
             if (picWriting.Image != null)
                 background = new Bitmap(picWriting.Image);
             else
@@ -259,6 +260,7 @@ namespace infraredPen
                 }
             }
             info.animationSwitch = true;
+            Bitmap replayBackground = background;
             dotTask1 = Task.Run(async () =>
             {
                 int redIdx = 0;
@@ -269,11 +271,12 @@ namespace infraredPen
                     if (info.stopTask)
                         break;
                     // Frames are drawn on the UI thread; the flags are checked again inside
-                    // because they may change between queueing and running.
+                    // because they may change between queueing and running, and a frame queued
+                    // by an earlier replay sees that the background is no longer its own.
                     picWriting.BeginInvoke(new Action(() =>
                     {
                         // 如果停止信號被觸發，則不顯示
-                        if (info.stopTask || !info.animationSwitch)
+                        if (info.stopTask || !info.animationSwitch || background != replayBackground)
                             return;
                         Bitmap frame = new Bitmap(background);
                         using (Graphics gg = Graphics.FromImage(frame))
