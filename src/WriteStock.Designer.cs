@@ -269,7 +269,7 @@ namespace infraredPen
             StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             Text = "WriteStock";
             FormClosing += WriteStock_FormClosing;
-            Load += WriteResult_Load;
+            Load += WriteStock_Load;
             Resize += WriteStock_Resize;
             panel2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)pictureBox1).EndInit();

@@ -40,7 +40,7 @@ namespace infraredPen
             info.stopTask = false;
         }
 
-        private void WriteResult_Load(object sender, EventArgs e)
+        private void WriteStock_Load(object sender, EventArgs e)
         {
             // Only the maximized state is restored; any other saved state opens at the designer
             // default.
