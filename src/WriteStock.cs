@@ -130,10 +130,9 @@ namespace infraredPen
             if (lisWords.SelectedItem == null)
                 return;
             btnDelete.Enabled = true;
-            // Despite the name, this is the word's Id, not its list position.
-            int selectedIndex = ((PenWord)lisWords.SelectedItem).Id.Value;
+            int selectedWordId = ((PenWord)lisWords.SelectedItem).Id.Value;
 
-            var currentPoints = points.Where(p => p.PenWordId == selectedIndex).ToList();
+            var currentPoints = points.Where(p => p.PenWordId == selectedWordId).ToList();
 
             // A segment needs two points; with fewer, nothing is redrawn and the previous pictures
             // and replay stay.
@@ -189,26 +188,26 @@ namespace infraredPen
                 picWriting.Invalidate();
 
                 // 畫展示區(純展示看，不要加背景圖和其他東西，只作看寫好的單字)
-                Bitmap background = new Bitmap(picPcWord.BackgroundImage);
-                using (Graphics g = Graphics.FromImage(background))
+                Bitmap wordBitmap = new Bitmap(picPcWord.BackgroundImage);
+                using (Graphics g = Graphics.FromImage(wordBitmap))
                 {
                     // --- 開啟抗鋸齒與高品質文字渲染 ---
                     g.SmoothingMode = SmoothingMode.AntiAlias;              // 幾何圖形平滑
                     g.TextRenderingHint = TextRenderingHint.AntiAliasGridFit; // 文字高品質渲染
 
                     // 手動計算適配 WinForms 的字體縮放
-                    float fontScale = background.Height * 0.8f;
+                    float fontSize = wordBitmap.Height * 0.8f;
 
-                    using (Font font = new Font("標楷體", fontScale, FontStyle.Bold, GraphicsUnit.Pixel))
+                    using (Font font = new Font("標楷體", fontSize, FontStyle.Bold, GraphicsUnit.Pixel))
                     {
                         //直接寫字
                         var lineSize = g.MeasureString(lisWords.Text, font);
 
-                        float x = (background.Width - lineSize.Width) / 2f;
+                        float x = (wordBitmap.Width - lineSize.Width) / 2f;
                         // Starts 1.5 times the leftover height down; Math.Abs keeps it
                         // non-negative when the text is taller, e.g. height 500 and text 450 give
                         // y = 75.
-                        float y = Math.Abs((background.Height - lineSize.Height) * 1.5f); // 起始 Y 軸位置
+                        float y = Math.Abs((wordBitmap.Height - lineSize.Height) * 1.5f); // 起始 Y 軸位置
                         using (Brush brush = new SolidBrush(Color.Black))
                         {
                             g.DrawString(lisWords.Text, font, brush, x, y);
@@ -218,7 +217,7 @@ namespace infraredPen
 
                 //再以圖片方式推到前端
                 picPcWord.Image?.Dispose();
-                picPcWord.Image = background;
+                picPcWord.Image = wordBitmap;
                 picPcWord.Invalidate();
 
                 // The running replay must end before a new one starts, or two loops would write
@@ -228,14 +227,13 @@ namespace infraredPen
                     info.animationSwitch = false;
                     dotTask1.Wait();
                 }
-                ShowDotLineAnimation(selectedIndex);
+                ShowDotLineAnimation(selectedWordId);
             }
         }
 
 
-        public void ShowDotLineAnimation(int selectedIndex)
+        public void ShowDotLineAnimation(int targetWordId)
         {   
-            int targetWordId = selectedIndex; // 指定 pen_word_id
             // The five lists share one filter and order, so index i refers to the same point in
             // each.
             var currentXs = points.Where(p => p.PenWordId == targetWordId).Select(p => p.X).ToList();
