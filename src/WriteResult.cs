@@ -79,7 +79,7 @@ namespace infraredPen
             var pointData = DBLogic.GetPenPoints(wordData.ElementAt(0).Id);
             var resultData = DBLogic.GetPenResults(wordData.ElementAt(0).Id);
             grbItem1.Text = "第1題";
-            drawPicture(wordData.ElementAt(0), pointData, resultData, picQuestion1, picAnswer1, btnScore1);
+            drawPicture(wordData.ElementAt(0), pointData, resultData, picQuestion1, picAnswer1, labScore1);
 
             if (uniquePenWords.Count > 1)
             {
@@ -188,15 +188,15 @@ namespace infraredPen
                         //下一點為落筆狀態時,兩點之間不連線
                         if (points[i + 1].Status != "down")
                         {
-                            int orginalWidth = points[i].BgWidth;
+                            int originalWidth = points[i].BgWidth;
                             int currentWidth = ansPic.Width;
-                            int orginalHeight = points[i].BgHeight;
+                            int originalHeight = points[i].BgHeight;
                             int currentHeight = ansPic.Height;
                             //以比例傳換座標
-                            int x1 = points[i].X * currentWidth / orginalWidth;
-                            int y1 = points[i].Y * currentHeight / orginalHeight;
-                            int x2 = points[i + 1].X * currentWidth / orginalWidth;
-                            int y2 = points[i + 1].Y * currentHeight / orginalHeight;
+                            int x1 = points[i].X * currentWidth / originalWidth;
+                            int y1 = points[i].Y * currentHeight / originalHeight;
+                            int x2 = points[i + 1].X * currentWidth / originalWidth;
+                            int y2 = points[i + 1].Y * currentHeight / originalHeight;
 
                             g.DrawLine(pen, x1, y1, x2, y2);
                         }
@@ -284,7 +284,7 @@ namespace infraredPen
             // learner's points are scaled from their canvas to the model's before measuring.
             for (int i = 0; i < result.Count; i++)
             {
-                bool isMinDis = true;
+                bool unmatched = true;
                 // 求得最小值是否小於Preference.acceptDistance
                 for (int j = 0; j < points.Count; j++)
                 {
@@ -292,12 +292,12 @@ namespace infraredPen
                         + Math.Pow((double)result[i].Y * points[j].BgHeight / result[i].BgHeight - points[j].Y, 2))
                         < Preference.acceptDistance)
                     {
-                        isMinDis = false;
+                        unmatched = false;
                         break;
                     }
                 } // j
 
-                if (isMinDis == true)
+                if (unmatched == true)
                     sumRedCount++; // 屬於P
             } // i
 
@@ -307,7 +307,7 @@ namespace infraredPen
             // high count means parts of the model were not traced.
             for (int i = 0; i < points.Count; i++)
             {
-                bool isMinDis = true;
+                bool unmatched = true;
                 // 求得最小值是否小於Preference.acceptDistance
                 for (int j = 0; j < result.Count; j++)
                 {
@@ -315,12 +315,12 @@ namespace infraredPen
                         + Math.Pow((double)result[j].Y * points[i].BgHeight / result[j].BgHeight - points[i].Y, 2))
                         < Preference.acceptDistance)
                     {
-                        isMinDis = false;
+                        unmatched = false;
                         break;
                     }
                 } // j
 
-                if (isMinDis == true)
+                if (unmatched == true)
                     sumBlackCount++; // 屬於m
             } // i
 
@@ -393,7 +393,7 @@ namespace infraredPen
             labNameVersion = new Label();
             pictureBox1 = new PictureBox();
             picAnswer1 = new PictureBox();
-            btnScoreLab1 = new Label();
+            labScoreTitle1 = new Label();
             panel1 = new Panel();
             label4 = new Label();
             label5 = new Label();
@@ -404,7 +404,7 @@ namespace infraredPen
             grbItemArea = new Panel();
             grbItem1 = new GroupBox();
             picQuestion1 = new PictureBox();
-            btnScore1 = new Label();
+            labScore1 = new Label();
             panel2.SuspendLayout();
             ((ISupportInitialize)pictureBox1).BeginInit();
             ((ISupportInitialize)picAnswer1).BeginInit();
@@ -521,16 +521,16 @@ namespace infraredPen
             picAnswer1.TabStop = false;
             picAnswer1.Tag = "picAnswer";
             // 
-            // btnScoreLab1
+            // labScoreTitle1
             // 
-            btnScoreLab1.Anchor = AnchorStyles.None;
-            btnScoreLab1.AutoSize = true;
-            btnScoreLab1.Font = new Font("Segoe UI", 15.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-            btnScoreLab1.Location = new Point(1033, 127);
-            btnScoreLab1.Name = "btnScoreLab1";
-            btnScoreLab1.Size = new Size(62, 30);
-            btnScoreLab1.TabIndex = 3;
-            btnScoreLab1.Text = "分數:";
+            labScoreTitle1.Anchor = AnchorStyles.None;
+            labScoreTitle1.AutoSize = true;
+            labScoreTitle1.Font = new Font("Segoe UI", 15.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            labScoreTitle1.Location = new Point(1033, 127);
+            labScoreTitle1.Name = "labScoreTitle1";
+            labScoreTitle1.Size = new Size(62, 30);
+            labScoreTitle1.TabIndex = 3;
+            labScoreTitle1.Text = "分數:";
             // 
             // panel1
             // 
@@ -631,8 +631,8 @@ namespace infraredPen
             grbItem1.BackColor = SystemColors.ButtonHighlight;
             grbItem1.Controls.Add(picAnswer1);
             grbItem1.Controls.Add(picQuestion1);
-            grbItem1.Controls.Add(btnScoreLab1);
-            grbItem1.Controls.Add(btnScore1);
+            grbItem1.Controls.Add(labScoreTitle1);
+            grbItem1.Controls.Add(labScore1);
             grbItem1.Font = new Font("Microsoft JhengHei UI", 12F);
             grbItem1.Location = new Point(59, 28);
             grbItem1.Name = "grbItem1";
@@ -654,18 +654,18 @@ namespace infraredPen
             picQuestion1.TabStop = false;
             picQuestion1.Tag = "picQuestion";
             // 
-            // btnScore1
+            // labScore1
             // 
-            btnScore1.Anchor = AnchorStyles.None;
-            btnScore1.AutoSize = true;
-            btnScore1.Font = new Font("Segoe UI", 15.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-            btnScore1.ForeColor = Color.Blue;
-            btnScore1.Location = new Point(1096, 127);
-            btnScore1.Name = "btnScore1";
-            btnScore1.Size = new Size(57, 30);
-            btnScore1.TabIndex = 4;
-            btnScore1.Tag = "score";
-            btnScore1.Text = "0000";
+            labScore1.Anchor = AnchorStyles.None;
+            labScore1.AutoSize = true;
+            labScore1.Font = new Font("Segoe UI", 15.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            labScore1.ForeColor = Color.Blue;
+            labScore1.Location = new Point(1096, 127);
+            labScore1.Name = "labScore1";
+            labScore1.Size = new Size(57, 30);
+            labScore1.TabIndex = 4;
+            labScore1.Tag = "score";
+            labScore1.Text = "0000";
             // 
             // WriteResult
             // 
@@ -698,13 +698,13 @@ namespace infraredPen
         private Label labNameVersion;
         private PictureBox pictureBox1;
         private PictureBox picAnswer1;
-        private Label btnScoreLab1;
+        private Label labScoreTitle1;
         private Panel panel1;
         private Label labAvg;
         private Label label2;
         private Panel grbItemArea;
         private PictureBox picQuestion1;
-        private Label btnScore1;
+        private Label labScore1;
         private GroupBox grbItem1;
         private Button btnWriteResult;
         private Button btnWritePractice;

@@ -35,7 +35,7 @@ namespace infraredPen.Tests
             using var form = new WriteResult("", "");
             form.Show();
 
-            var close = Field<Label>(form, "btnScore1");
+            var close = Field<Label>(form, "labScore1");
             var second = Field<Panel>(form, "grbItemArea").Controls.OfType<GroupBox>().Single(g => g.Text == "第2題");
             var far = second.Controls.OfType<Label>().Single(l => l.Text != "分數:");
             Assert.Equal(("100", Color.Blue), (close.Text, close.ForeColor));
@@ -55,7 +55,7 @@ namespace infraredPen.Tests
             form.Show();
 
             var second = Field<Panel>(form, "grbItemArea").Controls.OfType<GroupBox>().Single(g => g.Text == "第2題");
-            Assert.Equal("100", Field<Label>(form, "btnScore1").Text);
+            Assert.Equal("100", Field<Label>(form, "labScore1").Text);
             Assert.Equal("55", second.Controls.OfType<Label>().Single(l => l.Text != "分數:").Text);
             Assert.Equal("77.5", Field<Label>(form, "labAvg").Text);
         }
