@@ -306,8 +306,7 @@ namespace infraredPen
                 cmd.Parameters.AddWithValue("@bgWidth", p.BgWidth);
                 cmd.Parameters.AddWithValue("@bgHeight", p.BgHeight);
 
-                int pid = (int)(long)cmd.ExecuteScalar();
-                pointIds.Add(pid);
+                pointIds.Add((int)(long)cmd.ExecuteScalar());
             }
 
             transaction.Commit();
@@ -374,8 +373,7 @@ namespace infraredPen
                 cmd.Parameters.AddWithValue("@bgWidth", p.BgWidth);
                 cmd.Parameters.AddWithValue("@bgHeight", p.BgHeight);
 
-                int id = (int)(long)cmd.ExecuteScalar();
-                ids.Add(id);
+                ids.Add((int)(long)cmd.ExecuteScalar());
             }
 
             transaction.Commit(); // 提交交易

@@ -364,10 +364,9 @@ namespace infraredPen
         }
         private void WriteResult_Resize(object sender, EventArgs e)
         {
-            string state = WindowState.ToString();
             // Saved on every resize, including minimise, so the last state before closing is the
             // one kept.
-            Settings.Default.WriteCreateWindowState = state;
+            Settings.Default.WriteCreateWindowState = WindowState.ToString();
             Settings.Default.Save();
         }
 

@@ -382,8 +382,7 @@ namespace infraredPen
         //最小化也要儲存資訊，要求回彈視窗
         {
             // Runs on every resize, including minimizing, so the latest state is saved.
-            string currentState = WindowState.ToString();
-            Properties.Settings.Default.WriteCreateWindowState = currentState;
+            Properties.Settings.Default.WriteCreateWindowState = WindowState.ToString();
             Properties.Settings.Default.Save();//儲存變更
         }
         /// <summary>
